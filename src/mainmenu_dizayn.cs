@@ -57,9 +57,6 @@ public enum levelmy
 public class mainmenu_dizayn : MonoBehaviour
 {
 	public levelmy tipoBoton;
-	public mainmenu_dizayn()
-	{
-	}
 	/// <summary>
 	/// Layout is recomputed every frame, so buttons follow screen size or orientation changes
 	/// without any resize event. Every size derives from Screen.width or Screen.height alone.
